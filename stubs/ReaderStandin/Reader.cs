@@ -1,7 +1,9 @@
 // Stand-in for the reader's Java side on the handheld (its agent and its service), which can't be had
 // here. It answers by Java method name and signature, generically, and keeps the calls that it received.
+// Labels presented to it are read on a software trigger and handed to the app's registered callbacks.
 using System;
 using System.Collections.Generic;
+using Android.Runtime;
 using JavaSide;
 
 namespace ReaderStandin {
@@ -13,6 +15,8 @@ namespace ReaderStandin {
 		readonly string serviceVersion;
 		// What the setters wrote: by the settings class that the JNI signature names, else by the setter's name.
 		readonly Dictionary<string, object []> written = new Dictionary<string, object []> ();
+		readonly List<IntPtr> callbacks = new List<IntPtr> ();
+		readonly Queue<string> labels = new Queue<string> ();
 		string lastError;
 
 		public Reader (int scannerType, string scannerVersion, string serviceVersion)
@@ -31,6 +35,18 @@ namespace ReaderStandin {
 		public IntPtr Service { get; }
 
 		public List<(string Name, string Signature, object [] Args)> Calls { get; } = new List<(string, string, object [])> ();
+
+		// As an app hands its ReaderCallback to the reader.
+		public void Register (IJavaObject callback)
+		{
+			callbacks.Add (callback.Handle);
+		}
+
+		// A label held in front of the scanner.
+		public void Present (string text)
+		{
+			labels.Enqueue (text);
+		}
 
 		// The settings object last written for a settings class (its JNI name, such as
 		// com/talvavel/barcode/decoderparams/Aztec), or the first argument of a setter by its Java name.
@@ -62,12 +78,34 @@ namespace ReaderStandin {
 			case "Reset_Reader_To_Default":
 				written.Clear ();
 				return Answer (signature, null);
+			case "SetSoftwareTriggerBool":
+				if ((bool) args [0])
+					Read ();
+				return null;
 			case "SetScanDurationTime" when (int) args [0] < 0:
 				return Answer (signature, name + ": the time is negative");
 			}
 			if (!name.StartsWith ("Get") && !name.StartsWith ("Read"))
 				written [settings ?? name] = args;
 			return Answer (signature, null);
+		}
+
+		// A software trigger reads the next presented label; its text goes to each callback, through JNIEnv.
+		void Read ()
+		{
+			if (!Switch ("SetReaderActive")) {
+				lastError = "SetSoftwareTriggerBool: the reader is off";
+				return;
+			}
+			if (labels.Count == 0)
+				return;
+			var text = labels.Dequeue ();
+			if (!Switch ("SetReaderCallback"))
+				return;
+			foreach (var callback in callbacks) {
+				var onDecodeComplete = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (callback), "onDecodeComplete", "(Ljava/lang/String;)V");
+				JNIEnv.CallVoidMethod (callback, onDecodeComplete, new JValue (JNIEnv.NewString (text)));
+			}
 		}
 
 		bool Switch (string setter)
