@@ -40,7 +40,7 @@ namespace JavaSide {
 			}
 		}
 
-		public static object Get (IntPtr handle)
+		internal static object Get (IntPtr handle)
 		{
 			lock (gate)
 				return handle == IntPtr.Zero ? null : objects [handle];

@@ -80,7 +80,7 @@ namespace ReaderStandin {
 				return Answer (signature, null);
 			case "SetSoftwareTriggerBool":
 				if ((bool) args [0])
-					Read ();
+					ReadNextLabel ();
 				return null;
 			case "SetScanDurationTime" when (int) args [0] < 0:
 				return Answer (signature, name + ": the time is negative");
@@ -91,7 +91,7 @@ namespace ReaderStandin {
 		}
 
 		// A software trigger reads the next presented label; its text goes to each callback, through JNIEnv.
-		void Read ()
+		void ReadNextLabel ()
 		{
 			if (!Switch ("SetReaderActive")) {
 				lastError = "SetSoftwareTriggerBool: the reader is off";
