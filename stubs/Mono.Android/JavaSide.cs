@@ -86,17 +86,15 @@ namespace JavaSide {
 				method = methods [(int) jmethod - 1];
 			var (name, signature) = method;
 			var close = signature.IndexOf (')');
-			var types = jniType.Matches (signature.Substring (1, close - 1)).Select (m => m.Value).ToArray ();
+			var values = jniType.Matches (signature.Substring (1, close - 1)).Select ((type, i) => Value (type.Value, parms [i])).ToArray ();
 			var target = Get (jobject);
 			if (target is Java.Lang.Object peer && Connector (peer, name, signature) is MethodInfo connector) {
-				var native = new object [] { IntPtr.Zero, jobject }.Concat (types.Select ((type, i) => Value (type, parms [i]))).ToArray ();
+				var native = new object [] { IntPtr.Zero, jobject }.Concat (values).ToArray ();
 				var result = ((Delegate) connector.Invoke (null, null)).DynamicInvoke (native);
 				return "L[".Contains (signature [close + 1]) ? Get ((IntPtr) result) : result;
 			}
-			if (target is IJavaInstance instance) {
-				var args = types.Select ((type, i) => Value (type, parms [i])).Select (v => v is IntPtr h ? Get (h) : v).ToArray ();
-				return instance.Call (name, signature, args);
-			}
+			if (target is IJavaInstance instance)
+				return instance.Call (name, signature, values.Select (v => v is IntPtr h ? Get (h) : v).ToArray ());
 			throw new MissingMethodException (target.GetType ().FullName, name + signature);
 		}
 
