@@ -68,6 +68,7 @@ namespace BarcodeAPI_V1_1_13.Tests {
 			Assert.Null (agent.LastError);
 			Assert.Equal (3000, reader.Current ("SetScanDurationTime"));
 			Assert.Equal ("setMoreConfig", reader.Calls [1].Name);
+			Assert.Null (reader.Current ("setMoreConfig"));
 
 			agent.SetScanDurationTime (-1);
 			Assert.Contains ("SetScanDurationTime", agent.LastError);

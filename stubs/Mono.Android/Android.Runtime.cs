@@ -71,6 +71,21 @@ namespace Android.Runtime {
 			return Heap.HandleOf (Heap.Get (jobject).GetType ());
 		}
 
+		// The stand-in keeps each Java instance for the whole run and has no kinds of reference: a global
+		// reference is the same handle, and deleting a reference leaves the instance in place.
+		public static IntPtr NewGlobalRef (IntPtr jobject)
+		{
+			return jobject;
+		}
+
+		public static void DeleteLocalRef (IntPtr jobject)
+		{
+		}
+
+		public static void DeleteGlobalRef (IntPtr jobject)
+		{
+		}
+
 		public static IntPtr GetMethodID (IntPtr jclass, string name, string signature)
 		{
 			return Heap.MethodId (name, signature);

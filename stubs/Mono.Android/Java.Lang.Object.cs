@@ -28,8 +28,13 @@ namespace Java.Lang {
 
 		public void Dispose ()
 		{
+			Dispose (true);
 			Heap.RemovePeer (handle, this);
 			handle = IntPtr.Zero;
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
 		}
 
 		public override string ToString ()

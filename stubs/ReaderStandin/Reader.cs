@@ -49,10 +49,11 @@ namespace ReaderStandin {
 		}
 
 		// The settings object last written for a settings class (its JNI name, such as
-		// com/talvavel/barcode/decoderparams/Aztec), or the first argument of a setter by its Java name.
+		// com/talvavel/barcode/decoderparams/Aztec), or the first argument of a setter by its Java name
+		// (null for a setter that takes none, such as setMoreConfig).
 		public object Current (string key)
 		{
-			return written.TryGetValue (key, out var args) ? args [0] : null;
+			return written.TryGetValue (key, out var args) && args.Length > 0 ? args [0] : null;
 		}
 
 		object Call (string name, string signature, object [] args)
