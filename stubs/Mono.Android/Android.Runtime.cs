@@ -56,7 +56,7 @@ namespace Android.Runtime {
 
 		public JValue (IntPtr value)
 		{
-			this.value = (long) value;
+			this.value = value;
 		}
 
 		public JValue (IJavaObject value) : this (value == null ? IntPtr.Zero : value.Handle)

@@ -81,10 +81,9 @@ namespace JavaSide {
 		// that it implements, as Java reaches C# on a device; any other instance by name and signature.
 		internal static object Call (IntPtr jobject, IntPtr jmethod, JValue [] parms)
 		{
-			(string name, string signature) method;
+			string name, signature;
 			lock (gate)
-				method = methods [(int) jmethod - 1];
-			var (name, signature) = method;
+				(name, signature) = methods [(int) jmethod - 1];
 			var close = signature.IndexOf (')');
 			var values = jniType.Matches (signature.Substring (1, close - 1)).Select ((type, i) => Value (type.Value, parms [i])).ToArray ();
 			var target = Get (jobject);
